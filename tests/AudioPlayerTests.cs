@@ -1,3 +1,4 @@
+using DG.Tweening;
 using UnityEngine;
 using Xunit;
 
@@ -40,5 +41,21 @@ public class AudioPlayerTests
 		this.player.SetSoundData(new SoundData { clip = hit, isLoop = false });
 		Assert.Same(hit, this.source.clip);
 		Assert.False(this.source.loop);
+	}
+
+	[Fact]
+	public void StopSmoothFadesOutAndPlayKillsTheFade()
+	{
+		this.player.Play();
+		this.player.StopSmooth();
+		DOTween.Advance(191f);
+		Assert.Equal((0.25f, true), (this.source.volume, this.source.isPlaying));
+		DOTween.Advance(200f);
+		Assert.Equal((0f, false), (this.source.volume, this.source.isPlaying));
+		this.player.StopSmooth();
+		DOTween.Advance(100f);
+		this.player.Play();
+		DOTween.Advance(400f);
+		Assert.Equal((0.5f, true), (this.source.volume, this.source.isPlaying));
 	}
 }
