@@ -1,4 +1,4 @@
-// Stand-in for DOTween, written from AudioPlayer's calls. Time passes only through DOTween.Advance, in place of the engine's frames.
+// Stand-in for DOTween, written from AudioPlayer's calls: DOFade moves a volume evenly to its end value. Time passes only through DOTween.Advance, in place of the engine's frames.
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -46,9 +46,6 @@ namespace DG.Tweening
 			}
 		}
 
-		/// <summary>
-		/// Moves the volume evenly from its current value to the end value over the duration in seconds.
-		/// </summary>
 		public static Tween DOFade(this AudioSource _target, float _endValue, float _duration)
 		{
 			Tween tween = new Tween { target = _target, from = _target.volume, to = _endValue, duration = _duration };
@@ -59,9 +56,9 @@ namespace DG.Tweening
 		/// <summary>
 		/// Removes the source's running tweens without calling their callbacks.
 		/// </summary>
-		public static int DOKill(this AudioSource _target)
+		public static void DOKill(this AudioSource _target)
 		{
-			return tweens.RemoveAll(_tween => _tween.target == _target);
+			tweens.RemoveAll(_tween => _tween.target == _target);
 		}
 	}
 }

@@ -1,5 +1,4 @@
-// Stand-in for the Unity engine, which is not rebuilt here: only the audio types the scripts use.
-// AudioClip is a blank placeholder; AudioSource keeps the state that the scripts set, and plays no sound.
+// Stand-in for the Unity engine: only the audio types the scripts use. It plays no sound.
 namespace UnityEngine
 {
 	public class AudioClip
