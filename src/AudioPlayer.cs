@@ -51,7 +51,7 @@ public class AudioPlayer
 
 	public void StopSmooth()
 	{
-		this.source.DOFade(0f, 382f).OnComplete(new TweenCallback(this.OnSourceFadeOutComplete));
+		this.source.DOFade(0f, 382f).OnComplete(this.OnSourceFadeOutComplete);
 	}
 
 	public void Resume()
